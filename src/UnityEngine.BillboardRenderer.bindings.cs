@@ -1,0 +1,13 @@
+namespace JalriLin;
+
+using global::System;
+using global::System.Runtime.InteropServices;
+using global::WinRTBridge;
+
+public static unsafe partial class InternalCalls
+{
+    // Name matched in il2cpp::vm::InternalCalls::Populate
+    // C++ signature: void BillboardRenderer_Set_Custom_PropBillboard(ScriptingBackendNativeObjectPtrOpaque* self, ScriptingBackendNativeObjectPtrOpaque* paramValue)
+    public static  void BillboardRenderer_Set_Custom_PropBillboard(object self, object paramValue)
+    { long __exception_local = 0; InternalCalls.PInvokeCalls.BillboardRenderer_Set_Custom_PropBillboard(self!= null ? (( global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero, paramValue!= null ? (( global::UnityEngine.Object)paramValue).m_CachedPtr : global::System.IntPtr.Zero, out __exception_local); if (__exception_local != 0) { Exception __throwable_exception_local = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(__exception_local); WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exception_local); throw __throwable_exception_local; }  }
+}
