@@ -1,11 +1,6 @@
 using System;
 using UnityEngine;
-using UnityEngine.Animations;
-using UnityEngine.Assertions;
-using UnityEngine.Rendering;
 using Object = UnityEngine.Object;
-using Unity.Profiling;
-using UnityEngine.Scripting;
 using WinRTBridge;
 namespace JalriLin
 {

@@ -1,4 +1,3 @@
-using UnityEngine.Scripting;
 using WinRTBridge;
 
 namespace JalriLin
