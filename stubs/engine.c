@@ -31,9 +31,10 @@ EXPORT void standin_answer_text(const char16_t *text)
     free(text_next);
     text_next = NULL;
     if (text) {
-        size_t size = sizeof(char16_t);
-        while (text[size / sizeof(char16_t) - 1])
-            size += sizeof(char16_t);
+        size_t length = 0;
+        while (text[length])
+            length++;
+        size_t size = (length + 1) * sizeof *text;
         text_next = memcpy(malloc(size), text, size);
     }
 }
@@ -52,39 +53,25 @@ static void begin(const char *name)
 static void arg(int index, int64_t value) { last_args[index] = value; }
 static void real(int index, double value) { last_reals[index] = value; }
 
-/* Hands the raise to the error slot and the answers to the caller, and forgets them. */
-static void end(int64_t *error, int64_t *value, double *real_value, char16_t **text)
+/* Writes the raise to the error slot and forgets it, and the answers, once a call has taken them. */
+static void forget(int64_t *error)
 {
     *error = raise_next;
-    *value = answer_next;
-    *real_value = real_next;
-    *text = text_next;
     raise_next = answer_next = 0;
     real_next = 0;
+    free(text_next);
     text_next = NULL;
 }
 
-static int64_t end_value(int64_t *error)
-{
-    int64_t value; double real_value; char16_t *text;
-    end(error, &value, &real_value, &text);
-    free(text);
-    return value;
-}
+static int64_t end_value(int64_t *error) { int64_t value = answer_next; forget(error); return value; }
+static double end_real(int64_t *error) { double value = real_next; forget(error); return value; }
 
-static double end_real(int64_t *error)
-{
-    int64_t value; double real_value; char16_t *text;
-    end(error, &value, &real_value, &text);
-    free(text);
-    return real_value;
-}
-
-/* The copy is the caller's: the marshaller frees it. */
+/* The text is the caller's: the marshaller frees it. */
 static char16_t *end_text(int64_t *error)
 {
-    int64_t value; double real_value; char16_t *text;
-    end(error, &value, &real_value, &text);
+    char16_t *text = text_next;
+    text_next = NULL;
+    forget(error);
     return text;
 }
 
